@@ -1,0 +1,6 @@
+namespace SelsaRen.Edit.Interfaces
+{
+	public class EditConnectionInfo
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace SelsaRen.Edit.Interfaces
+{
+	public interface IEditMainWindow
+	{
+		IEditQueryWindow CreateQueryWindow(EditConnectionInfo connectionInfo);
+	}
+}

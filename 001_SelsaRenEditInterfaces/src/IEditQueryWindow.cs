@@ -1,0 +1,9 @@
+namespace SelsaRen.Edit.Interfaces
+{
+	public interface IEditQueryWindow
+	{
+		string Query { get; set; }
+
+		void ExecuteQuery();
+	}
+}
